@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace MEMORIALLOTEURB
+{
+    public class FormMEMORIAL : Form
+    {
+        public FormMEMORIAL()
+        {
+            Text = "MEMORIALLOTEURB";
+        }
+    }
+}
