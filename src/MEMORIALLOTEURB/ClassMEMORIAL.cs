@@ -18,7 +18,7 @@ namespace MEMORIALLOTEURB
         }
 
         [CommandMethod("MEMORIALLOTEURB")]
-        public void NewCmd1()
+        public void ShowFormMEMORIAL()
         {
             FormMEMORIAL mForm = new FormMEMORIAL();
             // ShowModalDialog blocks AutoCAD until the window closes.
