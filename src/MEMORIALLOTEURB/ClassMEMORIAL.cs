@@ -20,9 +20,8 @@ namespace MEMORIALLOTEURB
         [CommandMethod("MEMORIALLOTEURB")]
         public void ShowFormMEMORIAL()
         {
-            FormMEMORIAL mForm = new FormMEMORIAL();
             // ShowModalDialog blocks AutoCAD until the window closes.
-            Application.ShowModalDialog(mForm);
+            Application.ShowModalDialog(new FormMEMORIAL());
         }
     }
 }
