@@ -21,5 +21,6 @@ public class CommandTest
         AcadHost.Main(new[] { typeof(FormMEMORIAL).Assembly.Location, "MEMORIALLOTEURB" });
         Assert.IsType<FormMEMORIAL>(shown);
         Assert.True(modal);
+        Assert.True(shown.IsDisposed);
     }
 }

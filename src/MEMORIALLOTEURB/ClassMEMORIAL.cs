@@ -20,8 +20,9 @@ namespace MEMORIALLOTEURB
         [CommandMethod("MEMORIALLOTEURB")]
         public void ShowFormMEMORIAL()
         {
-            // ShowModalDialog blocks AutoCAD until the window closes.
-            Application.ShowModalDialog(new FormMEMORIAL());
+            // ShowModalDialog blocks AutoCAD until the window closes; closing only hides it, so using disposes it.
+            using (FormMEMORIAL mForm = new FormMEMORIAL())
+                Application.ShowModalDialog(mForm);
         }
     }
 }
